@@ -87,6 +87,24 @@ namespace EzZip.Tests
         }
 
         [Fact]
+        public void StartWithoutAFolderOrAnOutputWritesNothing()
+        {
+            using (ZipNormal normal = new ZipNormal())
+            using (ZipSFX sfx = new ZipSFX())
+            {
+                normal.Show();
+                sfx.Show();
+                Click(normal, "button1");
+                Click(sfx, "button1");
+
+                normal.FilePathFolder = folder;
+                sfx.FilePathFolder = folder;
+                Click(normal, "button1");
+                Click(sfx, "button1");
+            }
+        }
+
+        [Fact]
         public void ZipSFXWritesASelfExtractorHoldingTheFolder()
         {
             // The form takes the icon from the program's folder, which in a test run is the test host's.

@@ -77,6 +77,10 @@ namespace EzZip
 
         private void button1_Click_1(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(FilePathFolder) || string.IsNullOrEmpty(txtFolder.Text))
+            {
+                return;
+            }
 
             using (ZipFile zip = new ZipFile())
             {

@@ -27,6 +27,10 @@ namespace EzZip
 
         private void button1_Click(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(FilePathFolder) || string.IsNullOrEmpty(FilePath))
+            {
+                return;
+            }
             using (ZipFile zip = new ZipFile())
             {
                 Files = Directory.GetFiles(FilePathFolder);
