@@ -70,8 +70,7 @@ namespace EzZip
 
             saveFileDialog.ShowDialog();
 
-            string filepath = saveFileDialog.FileName;
-            txtFolder.Text = filepath;
+            txtFolder.Text = saveFileDialog.FileName;
             
         }
 

@@ -37,14 +37,10 @@ namespace EzZip
                 zip.AddFiles(Files);
                 zip.SaveProgress += new EventHandler<SaveProgressEventArgs>(Zip_SaveProgress);
                 zip.Comment = "Please select a location to extract the files below...";
-                string icofilepath = Application.StartupPath;
-                icofilepath += "\\SFX.ico";
-
-                string Copyright = "©" + DateTime.Now.Year.ToString();
                 SelfExtractorSaveOptions options = new SelfExtractorSaveOptions
                 {
-                    Copyright = Copyright,
-                    IconFile = icofilepath,
+                    Copyright = "©" + DateTime.Now.Year.ToString(),
+                    IconFile = Application.StartupPath + "\\SFX.ico",
                     Flavor = SelfExtractorFlavor.WinFormsApplication,
                     DefaultExtractDirectory = @"%TEMP%",
                     SfxExeWindowTitle = "Ez Zip Self Extrating Archive (SFX)",
